@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 namespace OpenConfiguration
 {
 	/// <summary>
-	/// RGB channels as doubles; the shown code sets no range and no defaults beyond zero.
+	/// RGB channels as doubles, with no set range; each is zero when absent.
 	/// </summary>
 	public class Color
 	{

@@ -43,7 +43,7 @@ namespace OpenConfiguration.Ig
 		public int Z;
 
 		/// <summary>
-		/// Times and Values presumably pair by index; the shown code enforces no equal length.
+		/// Times and Values pair by index; nothing here checks that their lengths match.
 		/// </summary>
 		[JsonProperty("Times")]
 		public float[] Times;

@@ -9,7 +9,7 @@ namespace OpenConfiguration.Ig
 	public class Material
 	{
 		/// <summary>
-		/// Names available as parameter or flag values; the shown code does not use them itself.
+		/// Names available as parameter or flag values; this library does not use them itself.
 		/// </summary>
 		public const string DoNotRescale = "DoNotRescale";
 		public const string Overlay = "Overlay";
